@@ -1,0 +1,17 @@
+namespace PridaRo
+{
+    using System.Runtime.Serialization;
+    using System.Net.Mail;
+    using System.Runtime.CompilerServices;
+    using DrasaTorModelVersion1;
+
+    /// <summary>
+    /// AccountCode is sent under its property name, so renaming it changes the contract.
+    /// </summary>
+    [DataContract]
+    public class Account : RawData
+    {
+		[DataMember]
+		public string AccountCode { get; set; }
+    }
+}

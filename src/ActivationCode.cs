@@ -1,0 +1,16 @@
+namespace PridaRo
+{
+    using System.Runtime.Serialization;
+    using System.Net.Mail;
+    using System.Runtime.CompilerServices;
+
+    [DataContract]
+    public class ActivationCode : RawCode
+    {
+		/// <summary>
+		/// Mobile is sent under its property name; renaming it breaks existing callers.
+		/// </summary>
+		[DataMember]
+		public string Mobile { get; set; }
+    }
+}

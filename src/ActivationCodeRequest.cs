@@ -1,0 +1,16 @@
+namespace PridaRo
+{
+    using System.Runtime.Serialization;
+    using System.Net.Mail;
+    using System.Runtime.CompilerServices;
+
+    [DataContract]
+    public class ActivationCodeRequest : RawRequest
+    {
+		/// <summary>
+		/// The lowercase name value is the wire name, so keep it unchanged.
+		/// </summary>
+		[DataMember]
+		public ActivationCode value { get; set; }
+    }
+}

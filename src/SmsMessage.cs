@@ -1,0 +1,13 @@
+using System.Runtime.Serialization;
+namespace PridaRo
+{
+    /// <summary>
+    /// Members are not required, so an absent Message deserializes as null.
+    /// </summary>
+    [DataContract]
+    public class SmsMessage : object
+    {
+        [DataMember]
+        public string Message { get; set; }
+    }
+}
