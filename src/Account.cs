@@ -3,7 +3,6 @@ namespace PridaRo
     using System.Runtime.Serialization;
     using System.Net.Mail;
     using System.Runtime.CompilerServices;
-    using DrasaTorModelVersion1;
 
     /// <summary>
     /// AccountCode is sent under its property name, so renaming it changes the contract.

@@ -4,7 +4,6 @@ namespace PridaRo
     using System.Runtime.Serialization;
     using System.Net.Mail;
     using System.Runtime.CompilerServices;
-    using DrasaTorModelVersion1;
 
     /// <summary>
     /// All three codes are strings. IAS_DETAIL_GRP_List is null after deserializing when no list
