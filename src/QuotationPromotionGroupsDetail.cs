@@ -1,7 +1,6 @@
 namespace PridaRo
 {
     using System.Runtime.Serialization;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Wire element names are the property names as written, so renaming one breaks existing
@@ -11,27 +10,27 @@ namespace PridaRo
     public class QuotationPromotionGroupsDetail
     {
         [DataMember] 
-        public string PRM_GRP_NO { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string PRM_GRP_NO { get; set; }
 
         [DataMember] 
-        public string RCRD_NO { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string RCRD_NO { get; set; }
 
         [DataMember] 
-        public string I_CODE { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string I_CODE { get; set; }
 
         [DataMember] 
-        public string ITM_UNT { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string ITM_UNT { get; set; }
 
         [DataMember] 
-        public string P_SIZE { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string P_SIZE { get; set; }
 
         /// <summary>
         /// Quantity travels as text; no numeric check happens here, so readers must parse it and
         /// handle null or empty values.
         /// </summary>
         [DataMember] 
-        public string I_QTY { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
+        public string I_QTY { get; set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)] public QuotationPromotionGroupsDetail() {}
+        public QuotationPromotionGroupsDetail() {}
     }
 }
