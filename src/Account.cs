@@ -1,8 +1,6 @@
 namespace PridaRo
 {
     using System.Runtime.Serialization;
-    using System.Net.Mail;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// AccountCode is sent under its property name, so renaming it changes the contract.

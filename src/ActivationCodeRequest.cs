@@ -1,8 +1,6 @@
 namespace PridaRo
 {
     using System.Runtime.Serialization;
-    using System.Net.Mail;
-    using System.Runtime.CompilerServices;
 
     [DataContract]
     public class ActivationCodeRequest : RawRequest

@@ -2,8 +2,6 @@ namespace PridaRo
 {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using System.Net.Mail;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// All three codes are strings. IAS_DETAIL_GRP_List is null after deserializing when no list

@@ -1,8 +1,6 @@
 namespace PridaRo
 {
     using System.Runtime.Serialization;
-    using System.Net.Mail;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// All four values are strings, including LANG_NO and LABEL_NO; property names form the wire

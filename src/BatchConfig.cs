@@ -1,8 +1,6 @@
 namespace PridaRo
 {
-    using System.Runtime.CompilerServices;
     using System.Runtime.Serialization;
-    using System.Net.Mail;
 
     /// <summary>
     /// One row of IAS_BATCH_NO_CONTENTS_MST. All members are strings, including COL_NO and the

@@ -2,8 +2,6 @@ namespace PridaRo
 {
     using System.Collections.Generic;
     using System.Runtime.Serialization;
-    using System.Net.Mail;
-    using System.Runtime.CompilerServices;
 
     /// <summary>
     /// Carries the four batch setup lists in one message. Any list is null after deserializing when

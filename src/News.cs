@@ -1,6 +1,5 @@
 namespace PridaRo
 {
-    using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.Serialization;
 
