@@ -5,7 +5,7 @@ namespace PridaRo
     /// Members are not required, so an absent Message deserializes as null.
     /// </summary>
     [DataContract]
-    public class SmsMessage : object
+    public class SmsMessage
     {
         [DataMember]
         public string Message { get; set; }
