@@ -3,7 +3,7 @@ using Xunit;
 namespace PridaRo.Tests
 {
     /// <summary>
-    /// Jobs 10 to 16: the lists and records the service sends back, read as the client reads them.
+    /// The lists and records the service sends back, read as the client reads them.
     /// </summary>
     public class RecordTests
     {

@@ -3,7 +3,7 @@ using Xunit;
 namespace PridaRo.Tests
 {
     /// <summary>
-    /// Jobs 1 to 9: the requests a client sends, read as the service reads them and written back.
+    /// The requests a client sends, read as the service reads them and written back.
     /// </summary>
     public class RequestTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace PridaRo.Tests
 {
     /// <summary>
-    /// The serializer rules that the jobs rest on.
+    /// The serializer rules that the messages rest on.
     /// </summary>
     public class RuleTests
     {
